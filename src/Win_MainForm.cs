@@ -35,11 +35,15 @@ namespace eAthenaDataCenter
 		private void MainForm_Load(object sender, EventArgs e)
 		{
 			// A null result is taken as first run: the settings window is opened so the user can
-			// enter the data file paths.
+			// enter the data file paths. Otherwise the data files are loaded at once.
 			SoftHelp.Config = (Config)DataBase.LoadConf();
 			if (SoftHelp.Config == null)
 			{
 				tsmiConfig_Click(sender,e);
+			}
+			else
+			{
+				DataBase.ReadConf();
 			}
 		}
 
