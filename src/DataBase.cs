@@ -471,8 +471,8 @@ namespace eAthenaDataCenter
         }
 
         /// <summary>
-        /// Copies a database file into BackUpDB under the application folder, creating the folder
-        /// if needed.
+        /// Copies a database file into BackUpDB under the application folder, under the file's own
+        /// name, creating the folder if needed.
         /// </summary>
         private static void FileBackUp(string filePath)
         {
@@ -482,7 +482,7 @@ namespace eAthenaDataCenter
 
                 Directory.CreateDirectory(directory);
 
-                string fileName = filePath.Substring(filePath.LastIndexOf("\\"));
+                string fileName = Path.GetFileName(filePath);
 
                 // Date mode names the copy with a timestamp to the second. Otherwise the name ends
                 // in ".back" and each save replaces the last copy. Because the copy overwrites,
