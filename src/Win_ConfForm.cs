@@ -35,11 +35,17 @@ namespace eAthenaDataCenter
         }
 
         /// <summary>
-        /// SaveConf writes the settings file next to the exe and loads the files at once.
+        /// SaveConf writes the settings file next to the exe and loads the files at once. The open
+        /// item and monster windows hold the records from before the reload, so they are closed and
+        /// the menu opens them again on the new ones.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
             DataBase.SaveConf(new Config(txtItemdb1.Text, txtItemdb2.Text, txtMobdb1.Text, txtMobdb2.Text, txtNotesKey.Text, chkIsBackUp.Checked, rdoDate.Checked ? BackUpType.Date : BackUpType.Conver));
+            foreach (Form form in this.MdiParent.MdiChildren)
+            {
+                if (form is Win_ItemDBForm || form is Win_MobDBForm) form.Close();
+            }
             this.Close();
         }
 

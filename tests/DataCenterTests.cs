@@ -109,6 +109,7 @@ namespace eAthenaDataCenter.Tests
                 Form conf = OpenChild(main, "Win_ConfForm");
                 main.ShowForm("Win_ConfForm");
                 Assert.Single(main.MdiChildren);
+                OpenChild(main, "Win_ItemDBForm");
 
                 Find<TextBox>(conf, "txtItemdb1").Text = item1;
                 Find<TextBox>(conf, "txtItemdb2").Text = item2;
@@ -131,7 +132,16 @@ namespace eAthenaDataCenter.Tests
                 Assert.Equal(mob2, Find<TextBox>(conf, "txtMobdb2").Text);
                 Assert.True(Find<CheckBox>(conf, "chkIsBackUp").Checked);
                 Assert.True(Find<RadioButton>(conf, "rdoConver").Checked);
+
+                // The item window, opened again from the menu, edits the reloaded records.
+                Form items = OpenChild(main, "Win_ItemDBForm");
+                Find<ListBox>(items, "lstItem").SelectedIndex = 0;
+                Find<TextBox>(items, "txtPrice").Text = "999";
+                Find<Button>(items, "btnSave").PerformClick();
             }
+            Assert.Equal(new[] { Item("701", "New").Replace(",100,", ",999,") }, File.ReadAllLines(item1));
+            File.Delete(Path.Combine(Application.StartupPath, "BackUpDB", "i1.txt.back"));
+            File.Delete(Path.Combine(Application.StartupPath, "BackUpDB", "i2.txt.back"));
         }
 
         [Fact]
