@@ -35,10 +35,11 @@ namespace eAthenaDataCenter
 
             try
             {
-                FileStream fs = new FileStream(Application.StartupPath + "/eAthenaDataCenter.config", FileMode.Open);
-                BinaryFormatter bf = new BinaryFormatter();
-                config = (Config)bf.Deserialize(fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(Application.StartupPath + "/eAthenaDataCenter.config", FileMode.Open))
+                {
+                    BinaryFormatter bf = new BinaryFormatter();
+                    config = (Config)bf.Deserialize(fs);
+                }
             }
             catch (Exception ex) {
                 MessageBox.Show(ex.Message);
@@ -81,25 +82,25 @@ namespace eAthenaDataCenter
             {
                 if (!string.IsNullOrEmpty(filePath))
                 {
-                    FileStream fs = new FileStream(filePath, FileMode.Open);
                     // Encoding.Default is the system ANSI code page. The save methods write with
                     // the same encoding, so text read here is written back in that encoding.
-                    StreamReader sr = new StreamReader(fs, Encoding.Default);
-                    string str;
-
-                    while ((str = sr.ReadLine()) != null)
+                    using (FileStream fs = new FileStream(filePath, FileMode.Open))
+                    using (StreamReader sr = new StreamReader(fs, Encoding.Default))
                     {
-                        filelist.Add(str);
+                        string str;
+
+                        while ((str = sr.ReadLine()) != null)
+                        {
+                            filelist.Add(str);
+                        }
                     }
-                    sr.Close();
-                    fs.Close();
                 }
             }
             catch (Exception ex) 
             {
                 MessageBox.Show(ex.Message);
                 // A read failure discards any lines already read, so the file is treated as empty
-                // rather than partly loaded.
+                // rather than partly loaded, and the save methods leave it as it is on disk.
                 filelist.Clear();
             }
 
@@ -200,7 +201,7 @@ namespace eAthenaDataCenter
                     foreach (string str in list)
                     {
                         string[] arr = str.Split(new string[] { "," }, StringSplitOptions.None);
-                        if (arr.Length > 50)
+                        if (arr.Length > 57)
                         {
                             string strId = arr[0];
                             bool notes = false;
@@ -210,8 +211,8 @@ namespace eAthenaDataCenter
                             int id;
                             if (int.TryParse(strId, out id))
                             {
-                                // Fields 0 to 57 map in order to the constructor parameters.
-                                // Fields after 57 are not kept.
+                                // Fields 0 to 57 map in order to the constructor parameters, so
+                                // a shorter line is skipped above. Fields after 57 are not kept.
                                 MobDB mob = new MobDB(strId, arr[1], arr[2], arr[3], arr[4], arr[5], arr[6], arr[7], arr[8], arr[9], arr[10], arr[11], arr[12], arr[13], arr[14], arr[15], arr[16], arr[17], arr[18], arr[19], arr[20], arr[21], arr[22], arr[23], arr[24], arr[25], arr[26], arr[27], arr[28], arr[29], arr[30], arr[31], arr[32], arr[33], arr[34], arr[35], arr[36], arr[37], arr[38], arr[39], arr[40], arr[41], arr[42], arr[43], arr[44], arr[45], arr[46], arr[47], arr[48], arr[49], arr[50], arr[51], arr[52], arr[53], arr[54], arr[55], arr[56], arr[57], notes);
 
                                 if (!mobDBList.ContainsKey(mob.Id))
@@ -239,7 +240,7 @@ namespace eAthenaDataCenter
         /// Rewrites both item files from the line lists read at load time. Only lines whose id is a
         /// key of ItemDBList are regenerated. Blank lines, comments and any line that fails the
         /// field count or id check are copied unchanged, so line order is kept. A record with no
-        /// matching line in either file is never written.
+        /// matching line in either file is never written, nor is a file that was read as no lines.
         /// </summary>
         public static void SaveItemFile()
         {
@@ -250,6 +251,10 @@ namespace eAthenaDataCenter
 
                 for (int index = 0; index < arrList.Length; index++)
                 {
+                    // A file read as no lines (an empty path or a failed read) is not written, so a
+                    // file that could not be read is not emptied.
+                    if (arrList[index].Count == 0) { continue; }
+
                     // The backup must run before FileMode.Create below truncates the file. A
                     // failed backup is reported inside FileBackUp and does not stop the overwrite.
                     if (SoftHelp.Config.IsBackUp) { FileBackUp(arrFilePath[index]); }
@@ -350,6 +355,10 @@ namespace eAthenaDataCenter
 
                 for (int index = 0; index < arrList.Length; index++)
                 {
+                    // A file read as no lines (an empty path or a failed read) is not written, so a
+                    // file that could not be read is not emptied.
+                    if (arrList[index].Count == 0) { continue; }
+
                     // The backup must run before FileMode.Create below truncates the file.
                     if (SoftHelp.Config.IsBackUp) { FileBackUp(arrFilePath[index]); }
 
@@ -360,7 +369,7 @@ namespace eAthenaDataCenter
                     {
                         string[] arr = str.Split(new string[] { "," }, StringSplitOptions.None);
 
-                        if (arr.Length > 50)
+                        if (arr.Length > 57)
                         {
                             // Id extraction must match LoadMobList exactly, or the lookup below
                             // would miss records that were loaded under this key.

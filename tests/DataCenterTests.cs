@@ -46,6 +46,19 @@ namespace eAthenaDataCenter.Tests
             DataBase.SaveConf(new Config(item1, item2, mob1, mob2, key, backUp, type));
         }
 
+        /// <summary>
+        /// Runs action while a timer closes the message boxes it shows, which nobody clicks under Xvfb.
+        /// </summary>
+        private static void CloseMessages(Action action)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) => { foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { form.Close(); } };
+                timer.Start();
+                action();
+            }
+        }
+
         private static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
@@ -77,7 +90,8 @@ namespace eAthenaDataCenter.Tests
         {
             string item1 = Write("i1.txt", "// header", Item("501", "First"), "//" + Item("502", "Slashes"), "#" + Item("503", "Key"), "", "501,short,line", Item("x9", "NoNumber"));
             string item2 = Write("i2.txt", Item("501", "Second"), Item("601", "Other"));
-            Configure(item1, item2, Write("m1.txt", Mob("1002", "50"), "#" + Mob("1003", "10"), "1004,short"), "");
+            string shortMob = string.Join(",", Mob("1005", "80").Split(',').Take(55));
+            CloseMessages(() => Configure(item1, item2, Write("m1.txt", Mob("1002", "50"), shortMob, "#" + Mob("1003", "10"), "1004,short"), ""));
 
             Assert.Equal(new[] { "501", "502", "503", "601" }, SoftHelp.ItemDBList.Keys);
             Assert.Equal("First", SoftHelp.ItemDBList["501"].EName);
@@ -88,7 +102,8 @@ namespace eAthenaDataCenter.Tests
             Assert.Equal("{}", SoftHelp.ItemDBList["501"].OnEquipScript);
             Assert.Equal("{}", SoftHelp.ItemDBList["501"].OnUnequipScript);
 
-            // The second monster file has an empty path: it reads as no lines.
+            // A line of 55 fields is skipped and the lines after it still load. The second
+            // monster file has an empty path: it reads as no lines.
             Assert.Equal(new[] { "1002", "1003" }, SoftHelp.MobDBList.Keys);
             Assert.True(SoftHelp.MobDBList["1003"].Notes);
             Assert.Empty(SoftHelp.MobFileList2);
@@ -168,6 +183,14 @@ namespace eAthenaDataCenter.Tests
 
             lines1[3] = "#" + Item("502", "B").Replace("B_c", "Changed");
             Assert.Equal(lines1, File.ReadAllLines(item1));
+            Assert.Equal(lines2, File.ReadAllLines(item2));
+
+            // A file that could not be read at load is not emptied by the save.
+            using (File.Open(item2, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                CloseMessages(() => Configure(item1, item2, "", ""));
+            }
+            DataBase.SaveItemFile();
             Assert.Equal(lines2, File.ReadAllLines(item2));
         }
 
