@@ -37,7 +37,7 @@ namespace eAthenaDataCenter
 		/// Element code as text: element digit plus level in tens. For example, fire (3) at level
 		/// two (40) is "43".
 		/// </summary>
-		public string emelent = "0";
+		public string element = "0";
 
 		public Mob_ElementForm()
 		{
@@ -69,12 +69,12 @@ namespace eAthenaDataCenter
 					}
 				}
 
-				emelent = result.ToString();
+				element = result.ToString();
 			}
 			catch (Exception ex)
 			{
 				// A Tag that fails to parse resets the code to "0" before the dialog closes.
-				emelent = "0";
+				element = "0";
 				MessageBox.Show(ex.Message);
 			}
 			this.Close();
@@ -89,13 +89,12 @@ namespace eAthenaDataCenter
 		{
 			try
 			{
-				int lastLevel;
+				int value;
 				// Only a nonzero integer selects buttons; otherwise both groups stay unchecked.
-				if ( emelent == "" || emelent == "0" || !int.TryParse(emelent,out lastLevel)) return;
+				if ( element == "" || element == "0" || !int.TryParse(element,out value)) return;
 			
 				foreach (Control ctrl in grpElement.Controls)
 				{
-					int value=int.Parse(emelent);
 					if (ctrl is RadioButton)
 					{
 						RadioButton r = (RadioButton)ctrl;
@@ -109,7 +108,6 @@ namespace eAthenaDataCenter
 
 				foreach (Control ctrl in grpLv.Controls)
 				{
-					int value=int.Parse(emelent);
 					if (ctrl is RadioButton)
 					{
 						RadioButton r = (RadioButton)ctrl;

@@ -29,8 +29,8 @@ namespace eAthenaDataCenter
         private void btnElement_Click(object sender, EventArgs e)
         {
             Mob_ElementForm frm = new Mob_ElementForm();
-            frm.emelent = txtElement.Text;
-            if (frm.ShowDialog(this) == DialogResult.OK) { txtElement.Text = frm.emelent; }
+            frm.element = txtElement.Text;
+            if (frm.ShowDialog(this) == DialogResult.OK) { txtElement.Text = frm.element; }
         }
 
         private void btnMode_Click(object sender, EventArgs e)

@@ -290,21 +290,21 @@ namespace eAthenaDataCenter.Tests
         {
             using (Mob_ElementForm form = new Mob_ElementForm())
             {
-                form.emelent = "43";
+                form.element = "43";
                 form.Show();
                 Assert.Equal(new[] { "rdoElement3", "rdoElement40" }, form.Controls.Find("grpElement", false).Concat(form.Controls.Find("grpLv", false))
                     .SelectMany(g => g.Controls.OfType<RadioButton>()).Where(r => r.Checked).Select(r => r.Name));
                 Find<RadioButton>(form, "rdoElement4").Checked = true;
                 Find<RadioButton>(form, "rdoElement60").Checked = true;
                 Find<Button>(form, "btnOk").PerformClick();
-                Assert.Equal("64", form.emelent);
+                Assert.Equal("64", form.element);
             }
             using (Mob_ElementForm form = new Mob_ElementForm())
             {
-                form.emelent = "7";
+                form.element = "7";
                 form.Show();
                 Find<Button>(form, "btnOk").PerformClick();
-                Assert.Equal("7", form.emelent);
+                Assert.Equal("7", form.element);
             }
         }
 
