@@ -17,16 +17,12 @@ namespace eAthenaDataCenter
             try
             {
                 if (job == "") return;
-                long Job;
-                long jobs;
-                if (long.TryParse(job, out Job))
-                {
-                    Job = long.Parse(job);
-                }
-                else
+                long mask;
+                long bit;
+                if (!long.TryParse(job, out mask))
                 {
                     // Assumes the first two characters are the prefix and drops them unread.
-                    Job = long.Parse(job.Substring(2), System.Globalization.NumberStyles.HexNumber);
+                    mask = long.Parse(job.Substring(2), System.Globalization.NumberStyles.HexNumber);
                 }
                 foreach (Control control in this.Controls)
                 {
@@ -34,9 +30,9 @@ namespace eAthenaDataCenter
                     {
                         // Each CheckBox Tag is a bit position from 0 to 31. For example, tag 3
                         // gives mask 8.
-                        jobs = long.Parse(control.Tag.ToString());
-                        jobs = long.Parse(Math.Pow(2, jobs).ToString());
-                        if ((Job & jobs) == jobs)
+                        bit = long.Parse(control.Tag.ToString());
+                        bit = long.Parse(Math.Pow(2, bit).ToString());
+                        if ((mask & bit) == bit)
                         {
                             ((CheckBox)control).Checked = true;
                         }
@@ -55,19 +51,19 @@ namespace eAthenaDataCenter
         {
             try
             {
-                Int64 jobs = long.Parse("0");
-                Int64 TagNum;
+                long mask = 0;
+                long tagNum;
                 foreach (Control control in this.Controls)
                 {
                     if ((control is CheckBox) && (((CheckBox)control).Checked))
                     {
-                        TagNum = long.Parse(control.Tag.ToString());
-                        jobs = (long)(jobs | long.Parse(Math.Pow(2, TagNum).ToString()));
+                        tagNum = long.Parse(control.Tag.ToString());
+                        mask |= long.Parse(Math.Pow(2, tagNum).ToString());
                     }
                 }
                 // No ticks gives an empty string. Bits 0 and 3 give "0x00000009", padded to eight
                 // digits.
-                job = jobs == long.Parse("0") ? "" : "0x" + jobs.ToString("X8");
+                job = mask == 0 ? "" : "0x" + mask.ToString("X8");
             }
             catch (Exception ex)
             {

@@ -281,7 +281,7 @@ namespace eAthenaDataCenter
 			{
 				int result;
 				// Empty or unparsable text counts as 0, so every box stays unchecked.
-				int value = int.TryParse(loc, out result)?int.Parse(loc):0 ;
+				int value = int.TryParse(loc, out result)?result:0 ;
 				foreach (Control chk in this.Controls)
 				{
 					if (chk is CheckBox)

@@ -36,7 +36,7 @@ namespace eAthenaDataCenter
 		{
 			// A null result is taken as first run: the settings window is opened so the user can
 			// enter the data file paths. Otherwise the data files are loaded at once.
-			SoftHelp.Config = (Config)DataBase.LoadConf();
+			SoftHelp.Config = DataBase.LoadConf();
 			if (SoftHelp.Config == null)
 			{
 				tsmiConfig_Click(sender,e);
